@@ -53,13 +53,13 @@ namespace RA1MissionConverter {
                 // The base is written under the first campaign number and becomes the first
                 // mission's file. It is only built when there are missions, and the loop below
                 // relies on it existing.
-                string _NewBasICPath = Path.Combine(_OutputDirectory, string.Format("cmu{0}ea.ini", CampaignNumber));
+                string _NewBasicPath = Path.Combine(_OutputDirectory, string.Format("cmu{0}ea.ini", CampaignNumber));
                 // The "[Basic]" header is written first and the rules lines are appended after it.
                 // Rules lines starting with ";" or a space are dropped.
-                File.WriteAllText(_NewBasICPath, "[Basic]", IniFile.ENCODING_DOS_US);
+                File.WriteAllText(_NewBasicPath, "[Basic]", IniFile.ENCODING_DOS_US);
                 if (RulesIniPath.Length > 0) {
                     using (StreamReader _rdr = new StreamReader(RulesIniPath, IniFile.ENCODING_DOS_US)) {
-                        using (StreamWriter _wrt = new StreamWriter(_NewBasICPath, true, IniFile.ENCODING_DOS_US)) {
+                        using (StreamWriter _wrt = new StreamWriter(_NewBasicPath, true, IniFile.ENCODING_DOS_US)) {
                             _wrt.WriteLine();
                             string _line;
                             while ((_line = _rdr.ReadLine()) != null) {
@@ -70,20 +70,20 @@ namespace RA1MissionConverter {
                     }
                 }
 
-                IniFile _IniFile_BasIC = new IniFile(_NewBasICPath) { CharacterEncoding = IniFile.ENCODING_DOS_US };
+                IniFile _IniFile_Basic = new IniFile(_NewBasicPath) { CharacterEncoding = IniFile.ENCODING_DOS_US };
                 if (AftrmathIniPath.Length > 0) {
-                    MergeIniFiles(ref _IniFile_BasIC, new IniFile(AftrmathIniPath) { CharacterEncoding = IniFile.ENCODING_DOS_US });
+                    MergeIniFiles(ref _IniFile_Basic, new IniFile(AftrmathIniPath) { CharacterEncoding = IniFile.ENCODING_DOS_US });
                 }
 
                 if (TutorialIniPath.Length > 0) {
                     // The tutorial file name uses the first campaign number, matching the copy
                     // made after the loop.
-                    _IniFile_BasIC.SetStringValue("Basic", "TutorialFile", this.CampaignNumber.ToString() + "-tutorial.ini");
-                    _IniFile_BasIC.SetStringValue("Basic", "UseCustomTutorialText", "yes");
-                    MergeIniFiles(ref _IniFile_BasIC, new IniFile(TutorialIniPath) { CharacterEncoding = IniFile.ENCODING_DOS_US });
+                    _IniFile_Basic.SetStringValue("Basic", "TutorialFile", this.CampaignNumber.ToString() + "-tutorial.ini");
+                    _IniFile_Basic.SetStringValue("Basic", "UseCustomTutorialText", "yes");
+                    MergeIniFiles(ref _IniFile_Basic, new IniFile(TutorialIniPath) { CharacterEncoding = IniFile.ENCODING_DOS_US });
                 }
 
-                _IniFile_BasIC.WriteIni();
+                _IniFile_Basic.WriteIni();
             }
 
             // Each pass first copies the current file, still holding only the shared base, to the

@@ -39,7 +39,7 @@ namespace RA1MissionConverter
 			this.ShpListBox = new System.Windows.Forms.ListBox();
 			this.ConvertButton = new System.Windows.Forms.Button();
 			this.ConvertAllButton = new System.Windows.Forms.Button();
-			this.Exit1Button = new System.Windows.Forms.Button();
+			this.ExitButton = new System.Windows.Forms.Button();
 			this.MissionFileLabel = new System.Windows.Forms.Label();
 			this.CampaignNameTextBox = new System.Windows.Forms.TextBox();
 			this.RulesIniTextBox = new System.Windows.Forms.TextBox();
@@ -185,16 +185,16 @@ namespace RA1MissionConverter
 			this.ConvertAllButton.UseVisualStyleBackColor = true;
 			this.ConvertAllButton.Click += new System.EventHandler(this.ConvertAllButton_Click);
 			// 
-			// Exit1Button
+			// ExitButton
 			// 
-			this.Exit1Button.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-			this.Exit1Button.Location = new System.Drawing.Point(15, 357);
-			this.Exit1Button.Name = "Exit1Button";
-			this.Exit1Button.Size = new System.Drawing.Size(116, 23);
-			this.Exit1Button.TabIndex = 8;
-			this.Exit1Button.Text = "Exit";
-			this.Exit1Button.UseVisualStyleBackColor = true;
-			this.Exit1Button.Click += new System.EventHandler(this.Exit1Button_Click);
+			this.ExitButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+			this.ExitButton.Location = new System.Drawing.Point(15, 357);
+			this.ExitButton.Name = "ExitButton";
+			this.ExitButton.Size = new System.Drawing.Size(116, 23);
+			this.ExitButton.TabIndex = 8;
+			this.ExitButton.Text = "Exit";
+			this.ExitButton.UseVisualStyleBackColor = true;
+			this.ExitButton.Click += new System.EventHandler(this.ExitButton_Click);
 			// 
 			// MissionFileLabel
 			// 
@@ -390,7 +390,7 @@ namespace RA1MissionConverter
 			this.Controls.Add(this.RulesIniTextBox);
 			this.Controls.Add(this.CampaignNameTextBox);
 			this.Controls.Add(this.MissionFileLabel);
-			this.Controls.Add(this.Exit1Button);
+			this.Controls.Add(this.ExitButton);
 			this.Controls.Add(this.ConvertAllButton);
 			this.Controls.Add(this.ConvertButton);
 			this.Controls.Add(this.ShpGroupBox);
@@ -422,7 +422,7 @@ namespace RA1MissionConverter
 		private System.Windows.Forms.GroupBox ShpGroupBox;
 		private System.Windows.Forms.Button ConvertButton;
 		private System.Windows.Forms.Button ConvertAllButton;
-		private System.Windows.Forms.Button Exit1Button;
+		private System.Windows.Forms.Button ExitButton;
 		private System.Windows.Forms.Label MissionFileLabel;
 		private System.Windows.Forms.TextBox CampaignNameTextBox;
 		private System.Windows.Forms.TextBox RulesIniTextBox;

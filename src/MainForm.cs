@@ -21,7 +21,7 @@ namespace RA1MissionConverter
 			ScanCurrentFolder();
 		}
 
-		private void Exit1Button_Click(object sender, EventArgs e)
+		private void ExitButton_Click(object sender, EventArgs e)
 		{
 			Application.Exit();
 		}

@@ -72,7 +72,7 @@ namespace RA1MissionConverter {
 
                 IniFile _IniFile_Basic = new IniFile(_NewBasicPath) { CharacterEncoding = IniFile.ENCODING_DOS_US };
                 if (AftrmathIniPath.Length > 0) {
-                    MergeIniFiles(ref _IniFile_Basic, new IniFile(AftrmathIniPath) { CharacterEncoding = IniFile.ENCODING_DOS_US });
+                    MergeIniFiles(_IniFile_Basic, new IniFile(AftrmathIniPath) { CharacterEncoding = IniFile.ENCODING_DOS_US });
                 }
 
                 if (TutorialIniPath.Length > 0) {
@@ -80,7 +80,7 @@ namespace RA1MissionConverter {
                     // made after the loop.
                     _IniFile_Basic.SetStringValue("Basic", "TutorialFile", this.CampaignNumber.ToString() + "-tutorial.ini");
                     _IniFile_Basic.SetStringValue("Basic", "UseCustomTutorialText", "yes");
-                    MergeIniFiles(ref _IniFile_Basic, new IniFile(TutorialIniPath) { CharacterEncoding = IniFile.ENCODING_DOS_US });
+                    MergeIniFiles(_IniFile_Basic, new IniFile(TutorialIniPath) { CharacterEncoding = IniFile.ENCODING_DOS_US });
                 }
 
                 _IniFile_Basic.WriteIni();
@@ -106,7 +106,7 @@ namespace RA1MissionConverter {
                 }
 
                 IniFile _CampaignIni = new IniFile(_CampaignIniPath) { CharacterEncoding = IniFile.ENCODING_DOS_US };
-                MergeIniFiles(ref _CampaignIni, new IniFile(MissionFiles[i]) { CharacterEncoding = IniFile.ENCODING_DOS_US });
+                MergeIniFiles(_CampaignIni, new IniFile(MissionFiles[i]) { CharacterEncoding = IniFile.ENCODING_DOS_US });
 
                 // The title gets the campaign name and ": " in front. With an empty campaign name
                 // the mission title stays as it is.
@@ -145,15 +145,15 @@ namespace RA1MissionConverter {
                     string _MissionFileName = Path.GetFileName(MissionFiles[i]);
 
                     IniFile _MissionIni = new IniFile(MissionIniPath) { CharacterEncoding = IniFile.ENCODING_DOS_US };
-                    System.Collections.Generic.Dictionary<string, string> tmpSection = _MissionIni.GetSectionContent(_MissionFileName);
-                    if (tmpSection != null) {
+                    System.Collections.Generic.Dictionary<string, string> _Briefing = _MissionIni.GetSectionContent(_MissionFileName);
+                    if (_Briefing != null) {
                         // An existing briefing is only replaced when the mission list has a
                         // section for this file name. Its values are renumbered from 1 in the
                         // order they are enumerated, and the original keys are lost.
                         _CampaignIni.RemoveSection("Briefing");
 
                         int Index = 1;
-                        foreach (System.Collections.Generic.KeyValuePair<string, string> pair in tmpSection) {
+                        foreach (System.Collections.Generic.KeyValuePair<string, string> pair in _Briefing) {
                             _CampaignIni.SetStringValue("Briefing", (Index).ToString(), pair.Value);
                             Index++;
                         }
@@ -176,17 +176,17 @@ namespace RA1MissionConverter {
         }
 
         /// <summary>
-        /// Values from the second file overwrite keys already present in the first. Sections and
-        /// keys only in the first are kept.
+        /// Values from the source file overwrite keys already present in the target. Sections and
+        /// keys only in the target are kept.
         /// </summary>
-        private void MergeIniFiles(ref IniFile _IniFile1, IniFile _IniFile2) {
-            System.Collections.Generic.List<string> _IniSections = _IniFile2.GetSectionNames();
+        private void MergeIniFiles(IniFile _TargetIni, IniFile _SourceIni) {
+            System.Collections.Generic.List<string> _IniSections = _SourceIni.GetSectionNames();
             if (_IniSections != null) {
                 foreach (string sect in _IniSections) {
-                    System.Collections.Generic.Dictionary<string, string> tmpSection = _IniFile2.GetSectionContent(sect);
-                    if (tmpSection != null) {
-                        foreach (System.Collections.Generic.KeyValuePair<string, string> pair in tmpSection) {
-                            _IniFile1.SetStringValue(sect, pair.Key, pair.Value);
+                    System.Collections.Generic.Dictionary<string, string> _SectionContent = _SourceIni.GetSectionContent(sect);
+                    if (_SectionContent != null) {
+                        foreach (System.Collections.Generic.KeyValuePair<string, string> pair in _SectionContent) {
+                            _TargetIni.SetStringValue(sect, pair.Key, pair.Value);
                         }
                     }
                 }

@@ -1,6 +1,6 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
-using System.IO.Compression;
 using System.Text.RegularExpressions;
 using Nyerguds.Ini;
 
@@ -14,10 +14,10 @@ namespace RA1MissionConverter {
         private string MissionIniPath = "";
         private string TutorialIniPath = "";
 
-        private System.Collections.Generic.List<string> MissionFiles = new System.Collections.Generic.List<string>();
-        private System.Collections.Generic.List<string> ShpFiles = new System.Collections.Generic.List<string>();
+        private List<string> MissionFiles = new List<string>();
+        private List<string> ShpFiles = new List<string>();
 
-        public MissionConverter(string _CampaignName, int _CampaignNumber, string _RulesIniPath, string _AftrmathIniPath, string _MissionIniPath, string _TutorialIniPath, System.Collections.Generic.List<string> _MissionFiles, System.Collections.Generic.List<string> _ShpFiles) {
+        public MissionConverter(string _CampaignName, int _CampaignNumber, string _RulesIniPath, string _AftrmathIniPath, string _MissionIniPath, string _TutorialIniPath, List<string> _MissionFiles, List<string> _ShpFiles) {
             CampaignName = _CampaignName;
             CampaignNumber = _CampaignNumber;
 
@@ -126,7 +126,7 @@ namespace RA1MissionConverter {
                     if (ShpFileName.EndsWith("make") || ShpFileName.EndsWith("icon"))
                         continue;
 
-                    System.Collections.Generic.List<string> sections = _CampaignIni.GetSectionNames();
+                    List<string> sections = _CampaignIni.GetSectionNames();
                     if (sections != null) {
                         foreach (string sect in sections) {
                             string img = _CampaignIni.GetStringValue(sect, "Image", "").ToLower();
@@ -145,7 +145,7 @@ namespace RA1MissionConverter {
                     string _MissionFileName = Path.GetFileName(MissionFiles[i]);
 
                     IniFile _MissionIni = new IniFile(MissionIniPath) { CharacterEncoding = IniFile.ENCODING_DOS_US };
-                    System.Collections.Generic.Dictionary<string, string> _Briefing = _MissionIni.GetSectionContent(_MissionFileName);
+                    Dictionary<string, string> _Briefing = _MissionIni.GetSectionContent(_MissionFileName);
                     if (_Briefing != null) {
                         // An existing briefing is only replaced when the mission list has a
                         // section for this file name. Its values are renumbered from 1 in the
@@ -153,7 +153,7 @@ namespace RA1MissionConverter {
                         _CampaignIni.RemoveSection("Briefing");
 
                         int Index = 1;
-                        foreach (System.Collections.Generic.KeyValuePair<string, string> pair in _Briefing) {
+                        foreach (KeyValuePair<string, string> pair in _Briefing) {
                             _CampaignIni.SetStringValue("Briefing", (Index).ToString(), pair.Value);
                             Index++;
                         }
@@ -180,12 +180,12 @@ namespace RA1MissionConverter {
         /// keys only in the target are kept.
         /// </summary>
         private void MergeIniFiles(IniFile _TargetIni, IniFile _SourceIni) {
-            System.Collections.Generic.List<string> _IniSections = _SourceIni.GetSectionNames();
+            List<string> _IniSections = _SourceIni.GetSectionNames();
             if (_IniSections != null) {
                 foreach (string sect in _IniSections) {
-                    System.Collections.Generic.Dictionary<string, string> _SectionContent = _SourceIni.GetSectionContent(sect);
+                    Dictionary<string, string> _SectionContent = _SourceIni.GetSectionContent(sect);
                     if (_SectionContent != null) {
-                        foreach (System.Collections.Generic.KeyValuePair<string, string> pair in _SectionContent) {
+                        foreach (KeyValuePair<string, string> pair in _SectionContent) {
                             _TargetIni.SetStringValue(sect, pair.Key, pair.Value);
                         }
                     }
@@ -194,7 +194,7 @@ namespace RA1MissionConverter {
         }
 
         private bool IsAftermathMission(string _FileName) {
-            System.Collections.Generic.List<string> _AftermathMissions = new System.Collections.Generic.List<string>() {
+            List<string> _AftermathMissions = new List<string>() {
                 "scg40ea.ini",
                 "scg41ea.ini",
                 "scg42ea.ini",

@@ -119,7 +119,7 @@ namespace RA1MissionConverter {
                     _CampaignIni.SetStringValue("Aftermath", "NewUnitsEnabled", _CampaignIni.GetStringValue("Aftermath", "NewUnitsEnabled", "0"));
 
                 for (int j = 0; j < ShpFiles.Count; j++) {
-                    string ShpFileName = Path.GetFileNameWithoutExtension(Path.GetFileName(ShpFiles[j])).ToLower();
+                    string ShpFileName = Path.GetFileNameWithoutExtension(ShpFiles[j]).ToLower();
 
                     // Graphics whose names end in "make" or "icon" are neither renamed nor given
                     // an Image entry, though they are still copied with the prefix.
@@ -154,7 +154,7 @@ namespace RA1MissionConverter {
 
                         int Index = 1;
                         foreach (KeyValuePair<string, string> pair in _Briefing) {
-                            _CampaignIni.SetStringValue("Briefing", (Index).ToString(), pair.Value);
+                            _CampaignIni.SetStringValue("Briefing", Index.ToString(), pair.Value);
                             Index++;
                         }
                     }

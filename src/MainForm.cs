@@ -215,9 +215,9 @@ namespace RA1MissionConverter
 
 		private void CampaignNumberTextBox_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			// Only digits and Backspace (char 8) are accepted; with MaxLength 3 a typed number
+			// Only digits and Backspace are accepted; with MaxLength 3 a typed number
 			// stays within 0 to 999, though pasted text can bypass this filter.
-			if (!Char.IsNumber(e.KeyChar) && e.KeyChar != (char)8)
+			if (!Char.IsNumber(e.KeyChar) && e.KeyChar != (char)Keys.Back)
 			{
 				e.Handled = true;
 			}
